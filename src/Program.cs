@@ -10,7 +10,7 @@ namespace Paint_Application
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Form window = new Form { Text = "Paint Application" };
+            Form window = new Form { Text = "Paint Application", Width = 600 };
             ToolStrip tools = new ToolStrip { LayoutStyle = ToolStripLayoutStyle.Flow };
             tools.Items.Add("ATTACHMENT", Properties.Resources.ATTACHMENT);
             tools.Items.Add("BUCKET", Properties.Resources.BUCKET);
